@@ -868,9 +868,7 @@ namespace WIN.FWG.Forms.DataBase
 				case "smalldatetime":  type = "DateTime"; break;
 				case "smallint":  type = "int"; break;
 				case "smallmoney":  break;
-				// This label contains " = 18", so a plain text column does not match it and falls
-				// to the default.
-				case "text = 18":  type = "string"; break;
+				case "text":  type = "string"; break;
 				case "time":  type = "DateTime"; break;
 				case "timestamp":  break;
 				case "tinyint":  type = "int"; break;
@@ -887,11 +885,11 @@ namespace WIN.FWG.Forms.DataBase
 
 		/// <summary>
 		/// Gives the initializer text for the backing field of each SQL type; unmatched names yield
-		/// the text "string", which GetDataType pairs with the type string.
+		/// null, as GetDataType gives them the type string.
 		/// </summary>
 		private string GetDataValue(string sqlType)
 		{
-			string type = "string";
+			string type = "null";
 
 			switch (sqlType.ToLower())
 			{
@@ -916,7 +914,7 @@ namespace WIN.FWG.Forms.DataBase
 				case "smalldatetime": type = "new DateTime()"; break;
 				case "smallint": type = "-1"; break;
 				case "smallmoney": break;
-				case "text = 18": type = "null"; break;
+				case "text": type = "null"; break;
 				case "time": type = "new DateTime()"; break;
 				case "timestamp": break;
 				case "tinyint": type = "-1"; break;
