@@ -158,6 +158,7 @@ namespace WIN.FWG.Forms.DataBase
             this.btnPrev.TabIndex = 6;
             this.btnPrev.Text = "Prev";
             this.btnPrev.UseVisualStyleBackColor = true;
+            this.btnPrev.Click += new System.EventHandler(this.btnPrev_Click);
             // 
             // tvTablesMapped
             // 
@@ -269,7 +270,6 @@ namespace WIN.FWG.Forms.DataBase
             this.ucHeader1.SetPageTitle(this.ddlParentTable, "");
             this.ddlParentTable.Size = new System.Drawing.Size(300, 21);
             this.ddlParentTable.TabIndex = 35;
-            this.ddlParentTable.SelectedIndexChanged += new System.EventHandler(this.ddlParentTable_SelectedIndexChanged);
             // 
             // btnAddRelation
             // 
@@ -307,6 +307,7 @@ namespace WIN.FWG.Forms.DataBase
             this.ucHeader1.SetPageTitle(this.ddlTable, "");
             this.ddlTable.Size = new System.Drawing.Size(300, 21);
             this.ddlTable.TabIndex = 0;
+            this.ddlTable.SelectedIndexChanged += new System.EventHandler(this.ddlServer_SelectedIndexChanged);
             // 
             // DBMapTables
             // 

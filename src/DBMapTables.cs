@@ -106,36 +106,40 @@ namespace WIN.FWG.Forms.DataBase
         }
 
         /// <summary>
-        /// Needs at least one entry in parentChildTableList. The root shows the first entry's
-        /// ParentTable, and below it go the entries whose ParentTable equals that first entry's
-        /// Table. Each call adds one more root node, because the tree is never cleared.
+        /// Needs at least one entry in parentChildTableList. The tree is drawn anew: the root shows
+        /// the first entry's ParentTable, and below it go that table's children, recursively.
         /// </summary>
         private void PopulateTreeView()
         {
             TreeNode rootNode;
             rootNode = new TreeNode(parentChildTableList[0].ParentTable);
-            RecursiveBuildTreeNode(parentChildTableList[0].Table, rootNode);
+            RecursiveBuildTreeNode(parentChildTableList[0].ParentTable, rootNode);
+            tvTablesMapped.Nodes.Clear();
             tvTablesMapped.Nodes.Add(rootNode);
+            tvTablesMapped.ExpandAll();
         }
 
-        private void btnAddRelation_Click_old(object sender, EventArgs e)
-        {
-            string parent = ((AppTable)ddlParentTable.SelectedItem).TableName;
-            string child = ((AppTable)ddlTable.SelectedItem).TableName;
-
-            parentChildTableList.Add(new ParentChildTable() { ParentTable = parent, Table = child });
-
-            PopulateTreeView();
-        }
         private void btnAddRelation_Click(object sender, EventArgs e)
         {
             try
             {
+                string parent = ((AppTable)ddlParentTable.SelectedItem).TableName;
+                string child = ((AppTable)ddlTable.SelectedItem).TableName;
+
+                parentChildTableList.Add(new ParentChildTable() { ParentTable = parent, Table = child });
+
+                PopulateTreeView();
             }
             catch
             {
 
             }
+        }
+
+        private void btnPrev_Click(object sender, EventArgs e)
+        {
+            this.Hide();
+            new DBMapping() { WindowState = this.WindowState }.Show();
         }
 
         /// <summary>

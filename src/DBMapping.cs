@@ -291,7 +291,7 @@ namespace WIN.FWG.Forms.DataBase
             // and its state remain alive.
             this.Hide();
 
-            (new DBQuerying(app) { WindowState = this.WindowState }).Show();
+            (new DBMapTables(app) { WindowState = this.WindowState }).Show();
         }
 
         private void LoadControls()
