@@ -1,0 +1,21 @@
+-- The tests' own databases for the SQL Server stand-in.
+CREATE DATABASE [Shop]
+USE [Shop]
+CREATE TABLE Customer (
+	Id int NOT NULL,
+	Name nvarchar(50) NOT NULL,
+	Bio nvarchar(max) NULL,
+	Notes text NULL,
+	Age int NULL
+)
+CREATE TABLE Orders (
+	Id int NOT NULL,
+	CustomerId int NOT NULL,
+	Total decimal(10, 2) NULL
+)
+CREATE TABLE Item (
+	Id int NOT NULL,
+	OrderId int NOT NULL,
+	Price money NULL
+)
+CREATE DATABASE [Archive]
