@@ -56,10 +56,7 @@ namespace WIN.FWG.Forms.DataBase
 		}
 
 		private const string BaseClassText =
-@"using System;
-
-[Serializable]
-public class BaseClass
+@"public class BaseClass
 {
 }
 ";
