@@ -96,11 +96,6 @@ namespace BackEnd.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
-        public static T Call<T>(object owner, string method, params object[] args)
-        {
-            return (T)owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
         /// <summary>
         /// The newest shown form of that type.
         /// </summary>
