@@ -852,7 +852,7 @@ namespace WIN.FWG.Forms.DataBase
 				case "bigint":  type = "int"; break;
 				case "binary":  type = "bool"; break;
 				case "bit":  type = "bool"; break;
-				case "char":  type = "char"; break;
+				case "char":  type = "string"; break;
 				case "datetime":  type = "DateTime"; break;
 				case "date":  type = "DateTime"; break;
 				case "datetime2":  type = "DateTime"; break;

@@ -16,6 +16,7 @@ CREATE TABLE Orders (
 CREATE TABLE Item (
 	Id int NOT NULL,
 	OrderId int NOT NULL,
-	Price money NULL
+	Price money NULL,
+	Code char(5) NULL
 )
 CREATE DATABASE [Archive]
