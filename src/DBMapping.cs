@@ -424,13 +424,21 @@ namespace WIN.FWG.Forms.DataBase
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            // An error in DoWork is shown once the loading dialog is closed; e.Result would rethrow it.
+            if (e.Error != null)
+            {
+                sm.Close();
+                strErr = e.Error.Message;
+                AppCommonStatic.MsgError(strErr);
+                return;
+            }
+
             DataTable dataTable = (DataTable)e.Result;
 
             ddlServer.DataSource = dataTable;
             ddlServer.DisplayMember = "ServerNameModified";
 
-            // Closing the loading dialog ends the ShowDialog call in btnLoadServer_Click. If
-            // DoWork throws, reading e.Result throws here first and the dialog stays open.
+            // Closing the loading dialog ends the ShowDialog call in btnLoadServer_Click.
             sm.Close();
         }
 

@@ -30,6 +30,20 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void LoadServers_WhenListingFails_ClosesTheLoadingDialogAndShowsTheError()
+        {
+            Ui.Run(() =>
+            {
+                DBMapping form = Wizard.Mapping("", "", "");
+
+                // Mono does not implement SqlDataSourceEnumerator.GetDataSources, so the listing fails.
+                Assert.Equal(1, Ui.Click(form, "btnLoadServer"));
+                Assert.Equal(new System.NotImplementedException().Message, Ui.Get<string>(form, "strErr"));
+                Assert.Null(Ui.Get<ComboBox>(form, "ddlServer").DataSource);
+            });
+        }
+
+        [Fact]
         public void LoadDatabases_ListsTheServersDatabases()
         {
             Ui.Run(() =>

@@ -73,7 +73,22 @@ namespace BackEnd.Tests
         /// </summary>
         public static int Click(Form form, string button)
         {
+            return Boxes(() =>
+            {
+                Get<Button>(form, button).PerformClick();
+                Application.DoEvents();
+            });
+        }
+
+        /// <summary>
+        /// Runs action, closing each message box it opens; returns how many opened. A loading
+        /// dialog still open after 30 seconds is closed and fails the call.
+        /// </summary>
+        public static int Boxes(Action action)
+        {
             int boxes = 0;
+            bool stuck = false;
+            Stopwatch watch = Stopwatch.StartNew();
             using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 closer.Tick += (sender, e) =>
@@ -83,11 +98,18 @@ namespace BackEnd.Tests
                         boxes++;
                         box.Close();
                     }
+                    if (watch.Elapsed > TimeSpan.FromSeconds(30))
+                        foreach (Form loading in Application.OpenForms.OfType<WIN.FWG.Forms.Standard.Loading>().Where(f => f.Visible).ToList())
+                        {
+                            stuck = true;
+                            loading.Close();
+                        }
                 };
                 closer.Start();
-                Get<Button>(form, button).PerformClick();
-                Application.DoEvents();
+                action();
             }
+            if (stuck)
+                throw new TimeoutException("the loading dialog stayed open");
             return boxes;
         }
 
