@@ -108,6 +108,15 @@ namespace WIN.FWG.Forms.DataBase
 
 		private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			// An error in DoWork is shown once the loading form is closed; e.Result would rethrow it.
+			if (e.Error != null)
+			{
+				sm.Close();
+				strErr = e.Error.Message;
+				AppCommonStatic.MsgError(strErr);
+				return;
+			}
+
 			// The eight outputs are joined by the "|~|" separator in DoWork, so the index order
 			// here must match the append order there; generated code containing "|~|" would shift
 			// every later pane.

@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Linq;
 using Microsoft.CSharp;
+using WIN.FWG.Classes;
 using WIN.FWG.Forms.DataBase;
 using Xunit;
 
@@ -22,11 +23,16 @@ namespace BackEnd.Tests
         /// </summary>
         private DBClasses Classes(out DBBaseClasses baseClasses)
         {
+            baseClasses = BaseClasses();
+            return Wizard.NextLoaded<DBClasses>(baseClasses, "timer");
+        }
+
+        private DBBaseClasses BaseClasses()
+        {
             DBMapTables mapTables = Wizard.Next(Wizard.Select(server, "Shop", "Customer", "Item"), "Shop");
             DBQuerying querying = Wizard.NextLoaded<DBQuerying>(mapTables, "timerLoader");
             Ui.Click(querying, "btnNext");
-            baseClasses = Ui.Open<DBBaseClasses>();
-            return Wizard.NextLoaded<DBClasses>(baseClasses, "timer");
+            return Ui.Open<DBBaseClasses>();
         }
 
         private static string Text(System.Windows.Forms.Form form, string pane)
@@ -57,6 +63,22 @@ namespace BackEnd.Tests
 
                 Assert.Contains("Initial Catalog=Shop", Text(baseClasses, "txtConstants"));
                 Assert.Contains("Data Source=" + server.Server, Text(baseClasses, "txtConstants"));
+            });
+        }
+
+        [Fact]
+        public void Panes_WhenTheServerRefuses_CloseTheLoadingFormAndShowTheError()
+        {
+            Ui.Run(() =>
+            {
+                DBBaseClasses baseClasses = BaseClasses();
+                Ui.Get<AppDBStructure>(baseClasses, "appDBStructure").DataBaseConnection.Password = "wrong";
+                Ui.Click(baseClasses, "btnNext");
+                DBClasses form = Ui.Open<DBClasses>();
+
+                Assert.Equal(1, Ui.Boxes(() => Ui.WaitFor(() => !Ui.Get<System.Windows.Forms.Timer>(form, "timer").Enabled)));
+                Assert.Equal("Login failed for user 'tester'.", Ui.Get<string>(form, "strErr").Split('\n')[0]);
+                Assert.Equal("", Text(form, "txtData"));
             });
         }
 
