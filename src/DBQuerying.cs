@@ -132,7 +132,8 @@ namespace WIN.FWG.Forms.DataBase
                             // Character_Maximum_Length comes back as DBNull for non-character
                             // types, and DBNull.ToString() gives "", so no length suffix is added.
                             // A value of -1 marks a (max) type, for example nvarchar(max); any
-                            // other value is written as (n), for example varchar(50).
+                            // other value is written as (n), for example varchar(50). decimal and
+                            // numeric get their precision and scale, for example decimal(10,2).
                             if (dataRow["Character_Maximum_Length"].ToString() != "")
                             {
                                 if (dataRow["Character_Maximum_Length"].ToString() == "-1")
@@ -143,6 +144,10 @@ namespace WIN.FWG.Forms.DataBase
                                 {
                                     this.strTemp = string.Concat(this.strTemp, "(", dataRow["Character_Maximum_Length"], ")");
                                 }
+                            }
+                            else
+                            {
+                                this.strTemp += this.GetTypeSize(dataRow);
                             }
 
                             // The first column (ordinal position 1) is treated as the key and
@@ -272,10 +277,10 @@ namespace WIN.FWG.Forms.DataBase
                         sb.AppendLine("EXEC dbo.sp_executesql @statement = N'--Exec [" + strSPName + "] 1");
                         sb.AppendLine("CREATE Proc [dbo].[" + strSPName + "]");
                         sb.AppendLine("(");
-                        // The list procedure takes only the key parameter, defaulting to Null. The
-                        // Where clause below returns every row when it is null and only the
-                        // matching row otherwise.
-                        sb.AppendLine(String.Concat("\t@", dataTable.Rows[0]["Column_Name"], "\t", dataTable.Rows[0]["Data_Type"], "\t=Null"));
+                        // The list procedure takes only the key parameter, sized as its column and
+                        // defaulting to Null. The Where clause below returns every row when it is
+                        // null and only the matching row otherwise.
+                        sb.AppendLine(String.Concat("\t@", dataTable.Rows[0]["Column_Name"], "\t", dataTable.Rows[0]["Data_Type"], this.GetTypeSize(dataTable.Rows[0]), "\t=Null"));
                         sb.AppendLine(")");
                         sb.AppendLine("As");
                         sb.AppendLine("SET NOCOUNT ON");
@@ -344,9 +349,9 @@ namespace WIN.FWG.Forms.DataBase
                         sb.AppendLine("EXEC dbo.sp_executesql @statement = N'--Exec [" + strSPName + "] 1");
                         sb.AppendLine("CREATE Proc [dbo].[" + strSPName + "]");
                         sb.AppendLine("(");
-                        // The delete procedure's key parameter has no default, so a caller must
-                        // always pass it.
-                        sb.AppendLine(String.Concat("\t@", dataTable.Rows[0]["Column_Name"], "\t", dataTable.Rows[0]["Data_Type"]));
+                        // The delete procedure's key parameter is sized as its column and has no
+                        // default, so a caller must always pass it.
+                        sb.AppendLine(String.Concat("\t@", dataTable.Rows[0]["Column_Name"], "\t", dataTable.Rows[0]["Data_Type"], this.GetTypeSize(dataTable.Rows[0])));
                         sb.AppendLine(")");
                         sb.AppendLine("As");
                         sb.AppendLine("SET NOCOUNT ON");
@@ -384,6 +389,20 @@ namespace WIN.FWG.Forms.DataBase
                     sb.AppendLine();
                 }
             }
+        }
+
+        /// <summary>
+        /// The size written after a parameter's type: (max) or (n) for a character type, (p,s) for
+        /// decimal and numeric, for example decimal(10,2), and nothing for the others.
+        /// </summary>
+        private string GetTypeSize(DataRow dataRow)
+        {
+            string length = dataRow["Character_Maximum_Length"].ToString();
+            if (length != "")
+                return length == "-1" ? "(max)" : "(" + length + ")";
+            if (dataRow["Data_Type"].ToString() == "decimal" || dataRow["Data_Type"].ToString() == "numeric")
+                return "(" + dataRow["Numeric_Precision"] + "," + dataRow["Numeric_Scale"] + ")";
+            return "";
         }
 
         private void GenerateNotExist(bool isNotExists, StringBuilder sb, string storedProcedureName)

@@ -55,6 +55,7 @@ namespace BackEnd.Tests
                 Assert.Contains("\t\t\t\tAge = @Age", insert);
                 Assert.DoesNotContain("\t\t\t\tId = @Id,", insert);
                 Assert.Contains("CREATE Proc [dbo].[usp_Orders_InsertOrUpdate]", insert);
+                Assert.Contains("\t@Total\t\t\t\t\t\tdecimal(10,2) = Null", insert);
 
                 string[] list = Wizard.Lines(form, "txtList");
                 Assert.Contains("\t@Id\tint\t=Null", list);
@@ -65,6 +66,19 @@ namespace BackEnd.Tests
                 Assert.Contains("\t@Id\tint", delete);
                 Assert.Contains("\t\tDelete From Orders Where Id = @Id", delete);
                 Assert.Equal(1, delete.Count(l => l.StartsWith("DROP PROCEDURE")));
+            });
+        }
+
+        [Fact]
+        public void Scripts_SizeACharacterKeyParameterAsItsColumn()
+        {
+            Ui.Run(() =>
+            {
+                DBMapTables mapTables = Wizard.Next(Wizard.Select(server, "Archive", "Country"), "Archive");
+                DBQuerying form = Wizard.NextLoaded<DBQuerying>(mapTables, "timerLoader");
+
+                Assert.Contains("\t@Code\tvarchar(3)\t=Null", Wizard.Lines(form, "txtList"));
+                Assert.Contains("\t@Code\tvarchar(3)", Wizard.Lines(form, "txtDelete"));
             });
         }
 

@@ -20,3 +20,8 @@ CREATE TABLE Item (
 	Code char(5) NULL
 )
 CREATE DATABASE [Archive]
+USE [Archive]
+CREATE TABLE Country (
+	Code varchar(3) NOT NULL,
+	Name nvarchar(50) NULL
+)
