@@ -241,6 +241,7 @@ namespace WIN.FWG.Forms.DataBase
             }
             catch (Exception e)
             {
+                strErr = e.Message;
                 return null;
             }
         }
@@ -315,6 +316,7 @@ namespace WIN.FWG.Forms.DataBase
             }
             catch (Exception e)
             {
+                strErr = e.Message;
                 return null;
             }
         }
@@ -369,6 +371,7 @@ namespace WIN.FWG.Forms.DataBase
             }
             catch (Exception e)
             {
+                strErr = e.Message;
                 return null;
             }
         }
@@ -420,7 +423,8 @@ namespace WIN.FWG.Forms.DataBase
             // The three scripts travel back as one result string joined by "|~|", and
             // RunWorkerCompleted splits on the same marker in the order insert-or-update, list,
             // delete. A generator that returns null adds nothing to the concatenation, so that
-            // pane just ends up empty.
+            // pane ends up empty and its error is shown when the loading dialog closes.
+            strErr = "";
             e.Result = this.GenerateInsertOrUpdate() + "|~|" + this.GenerateList() + "|~|" + this.GenerateDelete();
         }
 
@@ -436,6 +440,7 @@ namespace WIN.FWG.Forms.DataBase
 
             // This closes the modal loading dialog and lets timerLoader_Tick return.
             this.sm.Close();
+            AppCommonStatic.MsgError(strErr);
         }
 
         private void timerLoader_Tick(object sender, EventArgs e)
