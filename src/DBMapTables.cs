@@ -224,7 +224,7 @@ namespace WIN.FWG.Forms.DataBase
             // ToTable copies the rows at level N, so later changes to dtRelation are not reflected
             // until the level changes again. The parent choices are relation rows, keyed by ID.
             ddlParentTable.DataSource = new DataView(this.dtRelation, "[Level]=" + Convert.ToInt32(this.ddlLevel.Text), "", DataViewRowState.CurrentRows).ToTable(); ;
-            ddlParentTable.DisplayMember = "TableName";
+            ddlParentTable.DisplayMember = "Name";
             ddlParentTable.ValueMember = "ID";
         }
 
@@ -233,9 +233,9 @@ namespace WIN.FWG.Forms.DataBase
             ddlDOrder.DataSource = new DataView(this.dtRelation, "[Level]=" + Convert.ToInt32(this.ddlLevel.Text), "", DataViewRowState.CurrentRows).ToTable(); ;
             ddlDOrder.DisplayMember = "DOrder";
 
-            // The parent items are DataRows from the table bound above, so their ID is the
-            // parent's relation ID.
-            int maxDOder = GetMaxDOrder(Convert.ToInt32((((DataRow)this.ddlParentTable.SelectedItem)["ID"])));
+            // The parent items are DataRowViews of the table bound by the level's handler, so their
+            // ID is the parent's relation ID.
+            int maxDOder = GetMaxDOrder(Convert.ToInt32((((DataRowView)this.ddlParentTable.SelectedItem)["ID"])));
 
             for (int i = 1; i <= maxDOder; i++)
             {
