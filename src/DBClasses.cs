@@ -282,7 +282,7 @@ namespace WIN.FWG.Forms.DataBase
 
 						foreach (DataRow row in dtColumns.Rows)
 						{
-							sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + row["Column_Name"].ToString() + "\", c" + table.ClassName + "." + row["Column_Name"].ToString() + ");");
+							sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + row["Column_Name"].ToString() + "\", c" + table.ClassName + "." + FormatColumnNameFirstToUpper(row["Column_Name"].ToString()) + ");");
 						}
 
 						sb.AppendLine("\t\t\tExecuteNonQuery(c" + table.ClassName + ", \"usp_" + table.TableName + "_InsertOrUpdate\");");
@@ -308,7 +308,7 @@ namespace WIN.FWG.Forms.DataBase
 						// Only the first column by ordinal position is passed to the delete
 						// procedure; a table with no rows in information_schema.columns throws
 						// here.
-						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + dtColumns.Rows[0]["Column_Name"].ToString() + ");");
+						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + FormatColumnNameFirstToUpper(dtColumns.Rows[0]["Column_Name"].ToString()) + ");");
 						sb.AppendLine("\t\t\tExecuteNonQuery(c" + table.ClassName + ", \"usp_" + table.TableName + "_Delete\");");
 						sb.AppendLine("\t\t\treturn c" + table.ClassName + ";");
 						sb.AppendLine("\t\t}");
@@ -329,7 +329,7 @@ namespace WIN.FWG.Forms.DataBase
 						dtColumns = sqlExec.ExecuteDataset("select * from information_schema.columns where table_name = '" + EscapeSqlLiteral(table.TableName) + "' order by ordinal_position",
 						   appDBStructure.DataBaseConnection.Connection, CommandType.Text);
 
-						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + dtColumns.Rows[0]["Column_Name"].ToString() + ");");
+						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + FormatColumnNameFirstToUpper(dtColumns.Rows[0]["Column_Name"].ToString()) + ");");
 						sb.AppendLine("\t\t\tExecuteDataset(c" + table.ClassName + ", \"usp_" + table.TableName + "_List\");");
 						sb.AppendLine("\t\t\treturn c" + table.ClassName + ";");
 						sb.AppendLine("\t\t}");
@@ -511,7 +511,7 @@ namespace WIN.FWG.Forms.DataBase
 
 						foreach (DataRow row in dtColumns.Rows)
 						{
-							sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + row["Column_Name"].ToString() + "\", c" + table.ClassName + "." + row["Column_Name"].ToString() + ");");
+							sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + row["Column_Name"].ToString() + "\", c" + table.ClassName + "." + FormatColumnNameFirstToUpper(row["Column_Name"].ToString()) + ");");
 						}
 
 						sb.AppendLine();
@@ -542,7 +542,7 @@ namespace WIN.FWG.Forms.DataBase
 					   appDBStructure.DataBaseConnection.Connection, CommandType.Text);
 
 						sb.AppendLine();
-						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + dtColumns.Rows[0]["Column_Name"].ToString() + ");");
+						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + FormatColumnNameFirstToUpper(dtColumns.Rows[0]["Column_Name"].ToString()) + ");");
 						sb.AppendLine("\t\t\tdb.ExecuteNonQuery(dbCmd);");
 						sb.AppendLine();
 						sb.AppendLine("\t\t\treturn c" + table.ClassName + ";");
@@ -577,7 +577,7 @@ namespace WIN.FWG.Forms.DataBase
 
 						// The trailing true argument is emitted only for the list parameter; the
 						// first column is again the only filter passed.
-						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + dtColumns.Rows[0]["Column_Name"].ToString() + ", true);");
+						sb.AppendLine("\t\t\tSetSqlParameterValue(\"" + dtColumns.Rows[0]["Column_Name"].ToString() + "\", c" + table.ClassName + "." + FormatColumnNameFirstToUpper(dtColumns.Rows[0]["Column_Name"].ToString()) + ", true);");
 						sb.AppendLine();
 						sb.AppendLine("\t\t\tusing (reader = db.ExecuteReader(dbCmd))");
 						sb.AppendLine("\t\t\t{");
@@ -595,7 +595,7 @@ namespace WIN.FWG.Forms.DataBase
 						{
 							// Each initializer ends with a comma, so the last one leaves a
 							// trailing comma, which C# object initializers accept.
-							sb.AppendLine("\t\t\t\t\t\t" + row["Column_Name"].ToString() + " = GetSqlParameterValue<" +
+							sb.AppendLine("\t\t\t\t\t\t" + FormatColumnNameFirstToUpper(row["Column_Name"].ToString()) + " = GetSqlParameterValue<" +
 								GetDataType(row["Data_Type"].ToString()) + ">(\"" + row["Column_Name"].ToString() + "\"),");
 						}
 

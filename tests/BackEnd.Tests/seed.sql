@@ -17,7 +17,8 @@ CREATE TABLE Item (
 	Id int NOT NULL,
 	OrderId int NOT NULL,
 	Price money NULL,
-	Code char(5) NULL
+	Code char(5) NULL,
+	note varchar(10) NULL
 )
 CREATE DATABASE [Archive]
 USE [Archive]
