@@ -129,26 +129,9 @@ namespace WIN.FWG.Forms.DataBase
 
                             this.strTemp = string.Concat(this.strTemp, "\t@", dataRow["Column_Name"], "\t\t\t\t\t\t", dataRow["Data_Type"]);
 
-                            // Character_Maximum_Length comes back as DBNull for non-character
-                            // types, and DBNull.ToString() gives "", so no length suffix is added.
-                            // A value of -1 marks a (max) type, for example nvarchar(max); any
-                            // other value is written as (n), for example varchar(50). decimal and
-                            // numeric get their precision and scale, for example decimal(10,2).
-                            if (dataRow["Character_Maximum_Length"].ToString() != "")
-                            {
-                                if (dataRow["Character_Maximum_Length"].ToString() == "-1")
-                                {
-                                    this.strTemp += "(max)";
-                                }
-                                else
-                                {
-                                    this.strTemp = string.Concat(this.strTemp, "(", dataRow["Character_Maximum_Length"], ")");
-                                }
-                            }
-                            else
-                            {
-                                this.strTemp += this.GetTypeSize(dataRow);
-                            }
+                            // The size follows the type, for example varchar(50), nvarchar(max) or
+                            // decimal(10,2).
+                            this.strTemp += this.GetTypeSize(dataRow);
 
                             // The first column (ordinal position 1) is treated as the key and
                             // always defaults to Null, as does every nullable column. When the key
@@ -395,8 +378,11 @@ namespace WIN.FWG.Forms.DataBase
         }
 
         /// <summary>
-        /// The size written after a parameter's type: (max) or (n) for a character type, (p,s) for
-        /// decimal and numeric, for example decimal(10,2), and nothing for the others.
+        /// The size written after a parameter's type. Character_Maximum_Length comes back as DBNull
+        /// for non-character types, and DBNull.ToString() gives "". A value of -1 marks a (max)
+        /// type, for example nvarchar(max); any other value is written as (n), for example
+        /// varchar(50). decimal and numeric get (precision,scale), for example decimal(10,2); the
+        /// other types get nothing.
         /// </summary>
         private string GetTypeSize(DataRow dataRow)
         {
