@@ -73,10 +73,12 @@ namespace BackEnd.Tests
             {
                 DBBaseClasses baseClasses = BaseClasses();
                 Ui.Get<AppDBStructure>(baseClasses, "appDBStructure").DataBaseConnection.Password = "wrong";
-                Ui.Click(baseClasses, "btnNext");
+                // The loading form may already open, and fail, within the click itself.
+                int boxes = Ui.Click(baseClasses, "btnNext");
                 DBClasses form = Ui.Open<DBClasses>();
 
-                Assert.Equal(1, Ui.Boxes(() => Ui.WaitFor(() => !Ui.Get<System.Windows.Forms.Timer>(form, "timer").Enabled)));
+                boxes += Ui.Boxes(() => Ui.WaitFor(() => !Ui.Get<System.Windows.Forms.Timer>(form, "timer").Enabled));
+                Assert.Equal(1, boxes);
                 Assert.Equal("Login failed for user 'tester'.", Ui.Get<string>(form, "strErr").Split('\n')[0]);
                 Assert.Equal("", Text(form, "txtData"));
             });
