@@ -11,9 +11,9 @@ namespace WIN.FWG.Forms.DataBase
         private System.Windows.Forms.TableLayoutPanel tlp1;
         private System.Windows.Forms.TableLayoutPanel tlpContent;
         private System.Windows.Forms.TreeView tvTablesMapped;
-        private WIN.FWG.WCL.UCGrouper ucGrouperCredentials;
+        private WIN.FWG.WCL.UCGrouper ucgMapTables;
         private System.Windows.Forms.Button btnAddRelation;
-        private System.Windows.Forms.Label lblServer;
+        private System.Windows.Forms.Label lblTable;
         private System.Windows.Forms.ComboBox ddlTable;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox ddlParentTable;
@@ -54,7 +54,7 @@ namespace WIN.FWG.Forms.DataBase
             this.btnNext = new System.Windows.Forms.Button();
             this.btnPrev = new System.Windows.Forms.Button();
             this.tvTablesMapped = new System.Windows.Forms.TreeView();
-            this.ucGrouperCredentials = new WIN.FWG.WCL.UCGrouper();
+            this.ucgMapTables = new WIN.FWG.WCL.UCGrouper();
             this.label3 = new System.Windows.Forms.Label();
             this.ddlDOrder = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -62,12 +62,12 @@ namespace WIN.FWG.Forms.DataBase
             this.label1 = new System.Windows.Forms.Label();
             this.ddlParentTable = new System.Windows.Forms.ComboBox();
             this.btnAddRelation = new System.Windows.Forms.Button();
-            this.lblServer = new System.Windows.Forms.Label();
+            this.lblTable = new System.Windows.Forms.Label();
             this.ddlTable = new System.Windows.Forms.ComboBox();
             this.tlp1.SuspendLayout();
             this.tlpContent.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();
-            this.ucGrouperCredentials.SuspendLayout();
+            this.ucgMapTables.SuspendLayout();
             this.SuspendLayout();
             // 
             // tlp1
@@ -103,7 +103,7 @@ namespace WIN.FWG.Forms.DataBase
             this.tlpContent.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpContent.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tlpContent.Controls.Add(this.flowLayoutPanel1, 0, 2);
-            this.tlpContent.Controls.Add(this.ucGrouperCredentials, 0, 0);
+            this.tlpContent.Controls.Add(this.ucgMapTables, 0, 0);
             this.tlpContent.Controls.Add(this.tvTablesMapped, 0, 1);
             this.tlpContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlpContent.Location = new System.Drawing.Point(3, 53);
@@ -169,38 +169,38 @@ namespace WIN.FWG.Forms.DataBase
             this.tvTablesMapped.Size = new System.Drawing.Size(794, 280);
             this.tvTablesMapped.TabIndex = 103;
             // 
-            // ucGrouperCredentials
+            // ucgMapTables
             // 
-            this.ucGrouperCredentials.BackgroundColor = System.Drawing.Color.Transparent;
-            this.ucGrouperCredentials.BackgroundGradientColor = System.Drawing.Color.White;
-            this.ucGrouperCredentials.BackgroundGradientMode = WIN.FWG.WCL.UCGrouper.GroupBoxGradientMode.Horizontal;
-            this.ucGrouperCredentials.BorderColor = System.Drawing.Color.DimGray;
-            this.ucGrouperCredentials.BorderThickness = 1F;
-            this.ucGrouperCredentials.Controls.Add(this.label3);
-            this.ucGrouperCredentials.Controls.Add(this.ddlDOrder);
-            this.ucGrouperCredentials.Controls.Add(this.label2);
-            this.ucGrouperCredentials.Controls.Add(this.ddlLevel);
-            this.ucGrouperCredentials.Controls.Add(this.label1);
-            this.ucGrouperCredentials.Controls.Add(this.ddlParentTable);
-            this.ucGrouperCredentials.Controls.Add(this.btnAddRelation);
-            this.ucGrouperCredentials.Controls.Add(this.lblServer);
-            this.ucGrouperCredentials.Controls.Add(this.ddlTable);
-            this.ucGrouperCredentials.CustomGroupBoxColor = System.Drawing.Color.Black;
-            this.ucGrouperCredentials.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ucGrouperCredentials.ForeColor = System.Drawing.Color.LavenderBlush;
-            this.ucGrouperCredentials.GroupImage = null;
-            this.ucGrouperCredentials.GroupTitle = "Map Tables";
-            this.ucGrouperCredentials.Location = new System.Drawing.Point(3, 3);
-            this.ucGrouperCredentials.Name = "ucGrouperCredentials";
-            this.ucGrouperCredentials.Padding = new System.Windows.Forms.Padding(20);
-            this.ucHeader1.SetPageTitle(this.ucGrouperCredentials, "");
-            this.ucGrouperCredentials.PaintGroupBox = true;
-            this.ucGrouperCredentials.RoundCorners = 5;
-            this.ucGrouperCredentials.ShadowColor = System.Drawing.Color.Transparent;
-            this.ucGrouperCredentials.ShadowControl = false;
-            this.ucGrouperCredentials.ShadowThickness = 5;
-            this.ucGrouperCredentials.Size = new System.Drawing.Size(794, 82);
-            this.ucGrouperCredentials.TabIndex = 101;
+            this.ucgMapTables.BackgroundColor = System.Drawing.Color.Transparent;
+            this.ucgMapTables.BackgroundGradientColor = System.Drawing.Color.White;
+            this.ucgMapTables.BackgroundGradientMode = WIN.FWG.WCL.UCGrouper.GroupBoxGradientMode.Horizontal;
+            this.ucgMapTables.BorderColor = System.Drawing.Color.DimGray;
+            this.ucgMapTables.BorderThickness = 1F;
+            this.ucgMapTables.Controls.Add(this.label3);
+            this.ucgMapTables.Controls.Add(this.ddlDOrder);
+            this.ucgMapTables.Controls.Add(this.label2);
+            this.ucgMapTables.Controls.Add(this.ddlLevel);
+            this.ucgMapTables.Controls.Add(this.label1);
+            this.ucgMapTables.Controls.Add(this.ddlParentTable);
+            this.ucgMapTables.Controls.Add(this.btnAddRelation);
+            this.ucgMapTables.Controls.Add(this.lblTable);
+            this.ucgMapTables.Controls.Add(this.ddlTable);
+            this.ucgMapTables.CustomGroupBoxColor = System.Drawing.Color.Black;
+            this.ucgMapTables.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucgMapTables.ForeColor = System.Drawing.Color.LavenderBlush;
+            this.ucgMapTables.GroupImage = null;
+            this.ucgMapTables.GroupTitle = "Map Tables";
+            this.ucgMapTables.Location = new System.Drawing.Point(3, 3);
+            this.ucgMapTables.Name = "ucgMapTables";
+            this.ucgMapTables.Padding = new System.Windows.Forms.Padding(20);
+            this.ucHeader1.SetPageTitle(this.ucgMapTables, "");
+            this.ucgMapTables.PaintGroupBox = true;
+            this.ucgMapTables.RoundCorners = 5;
+            this.ucgMapTables.ShadowColor = System.Drawing.Color.Transparent;
+            this.ucgMapTables.ShadowControl = false;
+            this.ucgMapTables.ShadowThickness = 5;
+            this.ucgMapTables.Size = new System.Drawing.Size(794, 82);
+            this.ucgMapTables.TabIndex = 101;
             // 
             // label3
             // 
@@ -286,15 +286,15 @@ namespace WIN.FWG.Forms.DataBase
             this.btnAddRelation.UseVisualStyleBackColor = true;
             this.btnAddRelation.Click += new System.EventHandler(this.btnAddRelation_Click);
             // 
-            // lblServer
+            // lblTable
             // 
-            this.lblServer.AutoSize = true;
-            this.lblServer.Location = new System.Drawing.Point(55, 29);
-            this.lblServer.Name = "lblServer";
-            this.ucHeader1.SetPageTitle(this.lblServer, "");
-            this.lblServer.Size = new System.Drawing.Size(43, 13);
-            this.lblServer.TabIndex = 34;
-            this.lblServer.Text = "Table  :";
+            this.lblTable.AutoSize = true;
+            this.lblTable.Location = new System.Drawing.Point(55, 29);
+            this.lblTable.Name = "lblTable";
+            this.ucHeader1.SetPageTitle(this.lblTable, "");
+            this.lblTable.Size = new System.Drawing.Size(43, 13);
+            this.lblTable.TabIndex = 34;
+            this.lblTable.Text = "Table  :";
             // 
             // ddlTable
             // 
@@ -307,7 +307,7 @@ namespace WIN.FWG.Forms.DataBase
             this.ucHeader1.SetPageTitle(this.ddlTable, "");
             this.ddlTable.Size = new System.Drawing.Size(300, 21);
             this.ddlTable.TabIndex = 0;
-            this.ddlTable.SelectedIndexChanged += new System.EventHandler(this.ddlServer_SelectedIndexChanged);
+            this.ddlTable.SelectedIndexChanged += new System.EventHandler(this.ddlTable_SelectedIndexChanged);
             // 
             // DBMapTables
             // 
@@ -326,8 +326,8 @@ namespace WIN.FWG.Forms.DataBase
             this.tlp1.ResumeLayout(false);
             this.tlpContent.ResumeLayout(false);
             this.flowLayoutPanel1.ResumeLayout(false);
-            this.ucGrouperCredentials.ResumeLayout(false);
-            this.ucGrouperCredentials.PerformLayout();
+            this.ucgMapTables.ResumeLayout(false);
+            this.ucgMapTables.PerformLayout();
             this.ResumeLayout(false);
 
         }

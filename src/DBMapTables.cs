@@ -89,17 +89,17 @@ namespace WIN.FWG.Forms.DataBase
             new DBQuerying(appDBStructure).Show();
         }
 
-        private void ddlServer_SelectedIndexChanged(object sender, EventArgs e)
+        private void ddlTable_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
                 AppTable appTable = (AppTable)this.ddlTable.SelectedItem;
 
-                AppTable[] apptTable123 = appDBStructure.DataBaseTables.ToArray();
+                AppTable[] otherTables = appDBStructure.DataBaseTables.ToArray();
                 // The chosen table is left out, so a table cannot be picked as its own parent.
-                apptTable123 = apptTable123.Where(P => P.TableName != appTable.TableName).ToArray();
+                otherTables = otherTables.Where(P => P.TableName != appTable.TableName).ToArray();
 
-                ddlParentTable.DataSource = apptTable123;
+                ddlParentTable.DataSource = otherTables;
                 ddlParentTable.DisplayMember = "TableName";
             }
             catch { }
@@ -151,14 +151,14 @@ namespace WIN.FWG.Forms.DataBase
         {
             TreeNode childNode = null;
             IEnumerable<ParentChildTable> queryParentTables =
-                    from ParentChildTable in parentChildTableList
-                    where ParentChildTable.ParentTable == parentName
-                    select ParentChildTable;
-            foreach (ParentChildTable ParentChildTable in queryParentTables)
+                    from parentChildTable in parentChildTableList
+                    where parentChildTable.ParentTable == parentName
+                    select parentChildTable;
+            foreach (ParentChildTable parentChildTable in queryParentTables)
             {
-                childNode = new TreeNode(ParentChildTable.Table);
+                childNode = new TreeNode(parentChildTable.Table);
                 tnParent.Nodes.Add(childNode);
-                RecursiveBuildTreeNode(ParentChildTable.Table, childNode);
+                RecursiveBuildTreeNode(parentChildTable.Table, childNode);
             }
 
         }
@@ -223,14 +223,14 @@ namespace WIN.FWG.Forms.DataBase
         {
             // ToTable copies the rows at level N, so later changes to dtRelation are not reflected
             // until the level changes again. The parent choices are relation rows, keyed by ID.
-            ddlParentTable.DataSource = new DataView(this.dtRelation, "[Level]=" + Convert.ToInt32(this.ddlLevel.Text), "", DataViewRowState.CurrentRows).ToTable(); ;
+            ddlParentTable.DataSource = new DataView(this.dtRelation, "[Level]=" + Convert.ToInt32(this.ddlLevel.Text), "", DataViewRowState.CurrentRows).ToTable();
             ddlParentTable.DisplayMember = "Name";
             ddlParentTable.ValueMember = "ID";
         }
 
         private void ddlParentTable_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ddlDOrder.DataSource = new DataView(this.dtRelation, "[Level]=" + Convert.ToInt32(this.ddlLevel.Text), "", DataViewRowState.CurrentRows).ToTable(); ;
+            ddlDOrder.DataSource = new DataView(this.dtRelation, "[Level]=" + Convert.ToInt32(this.ddlLevel.Text), "", DataViewRowState.CurrentRows).ToTable();
             ddlDOrder.DisplayMember = "DOrder";
 
             // The parent items are DataRowViews of the table bound by the level's handler, so their
