@@ -180,8 +180,6 @@ namespace WIN.FWG.Forms.DataBase
 		/// </summary>
 		private string BuildDataClassforVS2005()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -236,9 +234,7 @@ namespace WIN.FWG.Forms.DataBase
 
 
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		/// <summary>
@@ -247,8 +243,6 @@ namespace WIN.FWG.Forms.DataBase
 		/// </summary>
 		private string BuildDataAccesClassforVS2005()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -348,15 +342,11 @@ namespace WIN.FWG.Forms.DataBase
 				sb.AppendLine("}");
 			}
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		private string BuildBusinessFacadeClassforVS2005()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -416,9 +406,7 @@ namespace WIN.FWG.Forms.DataBase
 				sb.AppendLine("}");
 			}
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		/// <summary>
@@ -427,8 +415,6 @@ namespace WIN.FWG.Forms.DataBase
 		/// </summary>
 		private string BuildDataClass()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -463,9 +449,7 @@ namespace WIN.FWG.Forms.DataBase
 				sb.AppendLine();
 			}
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		/// <summary>
@@ -474,8 +458,6 @@ namespace WIN.FWG.Forms.DataBase
 		/// </summary>
 		private string BuildDataAccesClass()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -626,15 +608,11 @@ namespace WIN.FWG.Forms.DataBase
 
 
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		private string BuildBusinessFacadeClass()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -693,15 +671,11 @@ namespace WIN.FWG.Forms.DataBase
 				sb.AppendLine("}");
 			}
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		private string BuildServiceClass()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -758,15 +732,11 @@ namespace WIN.FWG.Forms.DataBase
 
 
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		private string BuildServiceInterface()
 		{
-			string classes = string.Empty;
-
 			sb = new StringBuilder();
 
 
@@ -817,9 +787,7 @@ namespace WIN.FWG.Forms.DataBase
 
 
 
-			classes = sb.ToString();
-
-			return classes;
+			return sb.ToString();
 		}
 
 		/// <summary>
