@@ -124,10 +124,9 @@ namespace WIN.FWG.Forms.DataBase
 
                         for (int iLoop = 0; iLoop < dataTable.Rows.Count; iLoop++)
                         {
-                            this.strTemp = string.Empty;
                             DataRow dataRow = dataTable.Rows[iLoop];
 
-                            this.strTemp = string.Concat(this.strTemp, "\t@", dataRow["Column_Name"], "\t\t\t\t\t\t", dataRow["Data_Type"]);
+                            this.strTemp = string.Concat("\t@", dataRow["Column_Name"], "\t\t\t\t\t\t", dataRow["Data_Type"]);
 
                             // The size follows the type, for example varchar(50), nvarchar(max) or
                             // decimal(10,2).
@@ -165,8 +164,7 @@ namespace WIN.FWG.Forms.DataBase
                         // only in the Where clause.
                         for (int iLoop = 1; iLoop < dataTable.Rows.Count; iLoop++)
                         {
-                            this.strTemp = string.Empty;
-                            this.strTemp = string.Concat(this.strTemp, "\t\t\t\t", dataTable.Rows[iLoop]["Column_Name"], " = @", dataTable.Rows[iLoop]["Column_Name"]);
+                            this.strTemp = string.Concat("\t\t\t\t", dataTable.Rows[iLoop]["Column_Name"], " = @", dataTable.Rows[iLoop]["Column_Name"]);
                             if (dataTable.Rows.Count > 1 && iLoop + 1 < dataTable.Rows.Count)
                             {
                                 this.strTemp += ",";
@@ -187,8 +185,7 @@ namespace WIN.FWG.Forms.DataBase
                         // so the database is expected to supply the key's value itself.
                         for (int iLoop = 1; iLoop < dataTable.Rows.Count; iLoop++)
                         {
-                            this.strTemp = string.Empty;
-                            this.strTemp = string.Concat(this.strTemp, "\t\t\t\t", dataTable.Rows[iLoop]["Column_Name"]);
+                            this.strTemp = string.Concat("\t\t\t\t", dataTable.Rows[iLoop]["Column_Name"]);
                             if (dataTable.Rows.Count > 1 && iLoop + 1 < dataTable.Rows.Count)
                             {
                                 this.strTemp += ",";
@@ -202,8 +199,7 @@ namespace WIN.FWG.Forms.DataBase
 
                         for (int iLoop = 1; iLoop < dataTable.Rows.Count; iLoop++)
                         {
-                            this.strTemp = string.Empty;
-                            this.strTemp = string.Concat(this.strTemp, "\t\t\t\t@", dataTable.Rows[iLoop]["Column_Name"]);
+                            this.strTemp = string.Concat("\t\t\t\t@", dataTable.Rows[iLoop]["Column_Name"]);
                             if (dataTable.Rows.Count > 1 && iLoop + 1 < dataTable.Rows.Count)
                             {
                                 this.strTemp += ",";
@@ -273,8 +269,7 @@ namespace WIN.FWG.Forms.DataBase
 
                         for (int iLoop = 0; iLoop < dataTable.Rows.Count; iLoop++)
                         {
-                            this.strTemp = string.Empty;
-                            this.strTemp = string.Concat(this.strTemp, "\t\t\t", dataTable.Rows[iLoop]["Column_Name"]);
+                            this.strTemp = string.Concat("\t\t\t", dataTable.Rows[iLoop]["Column_Name"]);
                             if (dataTable.Rows.Count > 1 && iLoop + 1 < dataTable.Rows.Count)
                             {
                                 this.strTemp += ",";
