@@ -321,8 +321,8 @@ namespace WIN.FWG.Forms.DataBase
         {
             foreach(DataGridViewRow dr in dataGridViewTables.Rows)
             {
-                ((DataGridViewTextBoxCell)dr.Cells["ClassName"]).Value = boolClasName ? txtClassName.Text : dr.Cells["TableName"].Value.ToString();
-                ((DataGridViewTextBoxCell)dr.Cells["OClassName"]).Value = boolOClassName ? txtClassName.Text : dr.Cells["TableName"].Value.ToString();
+                dr.Cells["ClassName"].Value = boolClasName ? txtClassName.Text : dr.Cells["TableName"].Value.ToString();
+                dr.Cells["OClassName"].Value = boolOClassName ? txtClassName.Text : dr.Cells["TableName"].Value.ToString();
                 dr.Cells["InsertOrUpdate"].Value = boolCheckOrUncheck;
                 dr.Cells["List"].Value = boolCheckOrUncheck;
                 dr.Cells["Delete"].Value = boolCheckOrUncheck;
