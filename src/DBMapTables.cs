@@ -235,7 +235,7 @@ namespace WIN.FWG.Forms.DataBase
 
             // The parent items are DataRowViews of the table bound by the level's handler, so their
             // ID is the parent's relation ID.
-            int maxDOder = GetMaxDOrder(Convert.ToInt32((((DataRowView)this.ddlParentTable.SelectedItem)["ID"])));
+            int maxDOder = GetMaxDOrder(Convert.ToInt32(((DataRowView)this.ddlParentTable.SelectedItem)["ID"]));
 
             for (int i = 1; i <= maxDOder; i++)
             {
